@@ -1,7 +1,3 @@
-using System;
-using System.Windows.Forms;
-
-
 namespace Password_Generator
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -41,7 +37,6 @@ namespace Password_Generator
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOK.Location = new System.Drawing.Point(197, 70);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
@@ -51,10 +46,8 @@ namespace Password_Generator
             // 
             // frmAbout
             // 
-            this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btnOK;
             this.ClientSize = new System.Drawing.Size(284, 105);
             this.Controls.Add(this.lblProductName);
             this.Controls.Add(this.lblVersion);
@@ -64,7 +57,6 @@ namespace Password_Generator
             this.MinimizeBox = false;
             this.Name = "frmAbout";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "About";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -72,7 +72,8 @@ namespace Password_Generator.Tests
         public void Start_ShowsTheMainWindowReadyForAType()
         {
             Assert.Equal("WPA Key & Password Generator", form.Text);
-            Assert.NotNull(form.Icon);
+            // The icon that frmMain.Designer reads; without it Windows Forms shows its default one.
+            Assert.NotNull(new System.ComponentModel.ComponentResourceManager(typeof(frmMain)).GetObject("$this.Icon"));
             Assert.Equal(new System.Drawing.Size(228, 66), form.PictureBox1.Image.Size);
             Assert.Empty(form.cboStrength.Items);
             Assert.False(form.radioWPA.Checked || form.radioPassword.Checked);
