@@ -343,6 +343,7 @@ namespace Password_Generator
                     wpaKey = availableChars[randomIndex];
                     GeneratedKey = GeneratedKey + Conversions.ToString(wpaKey);
                 }
+                random.Dispose();
                 txtPassword.Text = GeneratedKey;
                 lblGenerated.Text = "Generated WPA Key:";
                 lblGenerated.Visible = true;
@@ -389,6 +390,7 @@ namespace Password_Generator
                     Key = availableChars[randomIndex];
                     GeneratedKey = GeneratedKey + Conversions.ToString(Key);
                 }
+                random.Dispose();
                 txtPassword.Text = GeneratedKey;
                 lblGenerated.Text = "Generated Password:";
                 lblGenerated.Visible = true;
