@@ -271,12 +271,12 @@ namespace Password_Generator
             {
                 if (_btnGenerate != null)
                 {
-                    _btnGenerate.Click -= Button1_Click;
+                    _btnGenerate.Click -= btnGenerate_Click;
                 }
                 _btnGenerate = value;
                 if (_btnGenerate != null)
                 {
-                    _btnGenerate.Click += Button1_Click;
+                    _btnGenerate.Click += btnGenerate_Click;
                 }
             }
         }
@@ -295,7 +295,7 @@ namespace Password_Generator
             return (int)(value % (uint)count);
         }
 
-        private void Button1_Click(object sender, System.EventArgs e)
+        private void btnGenerate_Click(object sender, System.EventArgs e)
         {
 
             if (!(radioWPA.Checked | radioPassword.Checked))
