@@ -335,13 +335,11 @@ namespace Password_Generator
                 var random = new RNGCryptoServiceProvider();
 
                 int x;
-                char wpaKey;
                 string GeneratedKey = string.Empty;
                 for (x = 1; x <= Strength; x++)
                 {
                     int randomIndex = GetRandomIndex(random, availableChars.Length);
-                    wpaKey = availableChars[randomIndex];
-                    GeneratedKey = GeneratedKey + Conversions.ToString(wpaKey);
+                    GeneratedKey = GeneratedKey + availableChars[randomIndex];
                 }
                 random.Dispose();
                 txtPassword.Text = GeneratedKey;
@@ -381,14 +379,12 @@ namespace Password_Generator
                 var random = new RNGCryptoServiceProvider();
 
                 int x;
-                char Key;
                 string GeneratedKey = string.Empty;
 
                 for (x = 1; x <= Strength; x++)
                 {
                     int randomIndex = GetRandomIndex(random, availableChars.Length);
-                    Key = availableChars[randomIndex];
-                    GeneratedKey = GeneratedKey + Conversions.ToString(Key);
+                    GeneratedKey = GeneratedKey + availableChars[randomIndex];
                 }
                 random.Dispose();
                 txtPassword.Text = GeneratedKey;
